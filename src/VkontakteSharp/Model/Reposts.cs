@@ -1,0 +1,21 @@
+namespace VkontakteSharp.Model
+{
+	/// <summary>
+	/// Repost block of a record; the flag is read as bool.
+	/// </summary>
+	public class Reposts
+	{
+		[JsonMapping("count", JsonMapping.MappingType.Primitive)]
+		public int Count
+		{
+			get;
+			set;
+		}
+		[JsonMapping("userreposted", JsonMapping.MappingType.Primitive)]
+		public bool UserReposted
+		{
+			get;
+			set;
+		}
+	}
+}
