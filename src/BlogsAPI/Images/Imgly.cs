@@ -3,7 +3,7 @@ using BlogsAPI.Abstract;
 
 namespace BlogsAPI.Images
 {
-    [ImageServer.SingleImager(Link = "http://img.ly")]
+    [SingleImager(Link = "http://img.ly")]
     public class Imgly : ImageServer
     {
         public override string GetThumb(string sLink)

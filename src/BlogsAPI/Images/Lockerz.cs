@@ -2,7 +2,7 @@ using BlogsAPI.Abstract;
 
 namespace BlogsAPI.Images
 {
-    [ImageServer.SingleImager(Link = "http://lockerz.com")]
+    [SingleImager(Link = "http://lockerz.com")]
     public class Lockerz : ImageServer
     {
         public override string GetThumb(string sLink)

@@ -2,7 +2,7 @@ using System;
 using BlogsAPI.Abstract;
 namespace BlogsAPI.Images
 {
-    [ImageServer.SingleImager(Link = "http://twitpic.com")]
+    [SingleImager(Link = "http://twitpic.com")]
     public class Twitpic : ImageServer
     {
         public override string GetThumb(string sLink)

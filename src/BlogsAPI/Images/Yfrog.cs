@@ -2,7 +2,7 @@ using BlogsAPI.Abstract;
 
 namespace BlogsAPI.Images
 {
-    [ImageServer.SingleImager(Link="http://yfrog.com")]
+    [SingleImager(Link="http://yfrog.com")]
     public class Yfrog : ImageServer
     {
         public override string GetThumb(string sLink)

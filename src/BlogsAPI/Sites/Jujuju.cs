@@ -1,5 +1,4 @@
 using System.Web;
-using System.Web.Caching;
 using System.Text.RegularExpressions;
 using BlogsAPI.Abstract;
 
