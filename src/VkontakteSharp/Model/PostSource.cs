@@ -1,12 +1,9 @@
 using System;
 namespace VkontakteSharp.Model
 {
-	/// <summary>
-	/// Has no JsonMapping attribute, so Type is filled only if the mapper handles unmarked
-	/// properties.
-	/// </summary>
 	public class PostSource
 	{
+		[JsonMapping("type", JsonMapping.MappingType.Primitive)]
 		public string Type
 		{
 			get;
