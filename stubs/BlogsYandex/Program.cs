@@ -31,13 +31,14 @@ while (true)
     if (url.Host == "blogs.yandex.ru" && match.Success)
     {
         var names = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, match.Groups[1].Value + ".txt"))
-            .Where(name => name.Trim() != "")
+            .Select(name => name.Trim())
+            .Where(name => name != "")
             .Skip((int.Parse(match.Groups[2].Value) - 1) * PageSize)
             .Take(PageSize);
         foreach (var name in names)
         {
-            var link = string.Format(links[match.Groups[1].Value], name.Trim());
-            html.AppendFormat("<li class=\"name-container\"><a href=\"{0}\">{1}</a></li>\n", link, name.Trim());
+            var link = string.Format(links[match.Groups[1].Value], name);
+            html.AppendFormat("<li class=\"name-container\"><a href=\"{0}\">{1}</a></li>\n", link, name);
         }
     }
     else
