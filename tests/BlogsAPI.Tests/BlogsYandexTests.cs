@@ -35,6 +35,24 @@ namespace BlogsAPI.Tests
             Assert.Equal(2, requests.Count);
         }
 
+        [Fact]
+        public async Task TopListsGiveUpOnAPageThatKeepsFailing()
+        {
+            var proxy = WebRequest.DefaultWebProxy;
+            try
+            {
+                // nothing listens on the proxy's port, so every page fails
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + FreePort());
+                var loads = new[] { Task.Run(() => new TopLJ().LoadAll(1, 5)), Task.Run(() => new TopTwitter().LoadAll(1, 3)) };
+                await Task.WhenAny(Task.WhenAll(loads), Task.Delay(TimeSpan.FromSeconds(120)));
+                Assert.All(loads, load => Assert.IsType<WebException>(load.Exception?.InnerException));
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
         private static (List<string>, List<string>) LoadThroughStandIn(Func<List<string>> load)
         {
             var port = FreePort();

@@ -21,60 +21,69 @@ namespace BlogsAPI.BlogsYandex
         {
             // Stays empty if startpage is greater than endpage.
             var names = new List<string>(0);
-            try
+            System.Net.HttpWebRequest request;
+            System.Net.HttpWebResponse response;
+            int failures = 0;
+            for (int pages = startpage; pages <= endpage; pages++)
             {
-                System.Net.HttpWebRequest request;
-                System.Net.HttpWebResponse response;
-                for (int pages = startpage; pages <= endpage; pages++)
+                try
                 {
+                    request = MakeRequest(string.Format(_sUrl, pages));
+                    request.Method = "GET";
+                    request.Referer = "http://blogs.yandex.ru";
+                    response = (System.Net.HttpWebResponse)request.GetResponse();
+
+                    string sHtml;
                     try
                     {
-                        request = MakeRequest(string.Format(_sUrl, pages));
-                        request.Method = "GET";
-                        request.Referer = "http://blogs.yandex.ru";
-                        response = (System.Net.HttpWebResponse)request.GetResponse();
-
-                        string sHtml = (new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8)).ReadToEnd();
+                        sHtml = (new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8)).ReadToEnd();
+                    }
+                    finally
+                    {
                         response.Close();
+                    }
+                    failures = 0;
 
-                        if (!string.IsNullOrEmpty(sHtml))
+                    if (!string.IsNullOrEmpty(sHtml))
+                    {
+                        var matches = _rNames.Matches(sHtml);
+                        if (matches.Count > 0)
                         {
-                            var matches = _rNames.Matches(sHtml);
-                            if (matches.Count > 0)
+                            foreach (System.Text.RegularExpressions.Match m in matches)
                             {
-                                foreach (System.Text.RegularExpressions.Match m in matches)
+                                // Hyphens in the subdomain become underscores, so "some-user"
+                                // is kept as "some_user".
+                                var name = m.Groups[1].ToString().ToLower().Replace("-", "_");
+                                // Keeps first-seen order and drops names repeated across
+                                // pages.
+                                if (!names.Contains(name))
                                 {
-                                    // Hyphens in the subdomain become underscores, so "some-user"
-                                    // is kept as "some_user".
-                                    var name = m.Groups[1].ToString().ToLower().Replace("-", "_");
-                                    // Keeps first-seen order and drops names repeated across
-                                    // pages.
-                                    if (!names.Contains(name))
-                                    {
-                                        names.Add(name);
-                                    }
+                                    names.Add(name);
                                 }
                             }
-                            else
-                            {
-                                // A page with no matching names ends the scan early, before
-                                // endpage.
-                                break;
-                            }
                         }
-                        // Pauses five seconds between pages.
-                        Thread.Sleep(5000);
+                        else
+                        {
+                            // A page with no matching names ends the scan early, before
+                            // endpage.
+                            break;
+                        }
                     }
-                    catch (System.Net.WebException)
+                    // Pauses five seconds between pages.
+                    Thread.Sleep(5000);
+                }
+                catch (System.Net.WebException)
+                {
+                    // Retries the same page after a network error; the third failure in a row
+                    // reaches the caller.
+                    if (++failures == 3)
                     {
-                        // Retries the same page after a network error, with no retry limit, so an
-                        // unreachable page loops here.
-                        pages--;
-                        Thread.Sleep(30000);
+                        throw;
                     }
+                    pages--;
+                    Thread.Sleep(30000);
                 }
             }
-            catch (Exception) { }
             return names;
         }
     }

@@ -24,73 +24,79 @@ namespace BlogsAPI.BlogsYandex
         {
             var result = new List<string>(0);
 
-            try
-            {
-                HttpWebRequest query;
-                HttpWebResponse webData;
+            HttpWebRequest query;
+            HttpWebResponse webData;
+            int failures = 0;
 
-                // maxpages is an exclusive upper page number, not a count: startpage 1 and
-                // maxpages 5 request pages 1 to 4.
-                for (int i = startpage; i < maxpages; i++)
+            // maxpages is an exclusive upper page number, not a count: startpage 1 and
+            // maxpages 5 request pages 1 to 4.
+            for (int i = startpage; i < maxpages; i++)
+            {
+                try
                 {
+                    // Page number fills {0} in the URL template, so page 3 gives "...?page=3".
+                    query = MakeRequest(String.Format(_sUrl, i));
+                    query.Method = "GET";
+                    query.Referer = "http://blogs.yandex.ru";
+
+                    webData = (HttpWebResponse)query.GetResponse();
+
+                    string answer;
                     try
                     {
-                        // Page number fills {0} in the URL template, so page 3 gives "...?page=3".
-                        query = MakeRequest(String.Format(_sUrl, i));
-                        query.Method = "GET";
-                        query.Referer = "http://blogs.yandex.ru";
-
-                        webData = (HttpWebResponse)query.GetResponse();
-
                         StreamReader responseStream = new StreamReader(webData.GetResponseStream(), Encoding.UTF8);
-                        string answer = responseStream.ReadToEnd();
+                        answer = responseStream.ReadToEnd();
+                    }
+                    finally
+                    {
                         webData.Close();
+                    }
+                    failures = 0;
 
-                        if (!String.IsNullOrEmpty(answer))
+                    if (!String.IsNullOrEmpty(answer))
+                    {
+                        var matches = _rNames.Matches(answer);
+
+                        if (matches.Count > 0)
                         {
-                            var matches = _rNames.Matches(answer);
-
-                            if (matches.Count > 0)
+                            foreach (Match match in matches)
                             {
-                                foreach (Match match in matches)
+                                // Names are lowercased before the duplicate check, so "Foo"
+                                // and "foo" are stored once, in first-seen order.
+                                string name = match.Groups[1].ToString().ToLower();
+                                if (!result.Contains(name))
                                 {
-                                    // Names are lowercased before the duplicate check, so "Foo"
-                                    // and "foo" are stored once, in first-seen order.
-                                    string name = match.Groups[1].ToString().ToLower();
-                                    if (!result.Contains(name))
-                                    {
-                                        result.Add(name);
-                                    }
+                                    result.Add(name);
                                 }
                             }
-                            else
-                            {
-                                // A page with content but no name matches is taken as the end of
-                                // the ranking; an empty body does not stop the walk.
-                                break;
-                            }
                         }
-
-                        // Five-second pause between successful pages.
-                        Thread.Sleep(5000);
-
+                        else
+                        {
+                            // A page with content but no name matches is taken as the end of
+                            // the ranking; an empty body does not stop the walk.
+                            break;
+                        }
                     }
-                    catch (Exception)
+
+                    // Five-second pause between successful pages.
+                    Thread.Sleep(5000);
+
+                }
+                catch (Exception)
+                {
+                    // Any failure on a page repeats that same page after 30 seconds; the third
+                    // failure in a row reaches the caller.
+                    if (++failures == 3)
                     {
-                        // Any failure on a page repeats that same page after 30 seconds, with no
-                        // limit on retries.
-                        i--;
-                        Thread.Sleep(30000);
-                        continue;
+                        throw;
                     }
-
+                    i--;
+                    Thread.Sleep(30000);
+                    continue;
                 }
 
             }
-            catch (Exception)
-            {
-            }
-            // Names gathered before any error that escapes the loop are still returned.
+
             return result;
         }
     }
