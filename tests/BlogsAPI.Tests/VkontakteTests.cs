@@ -13,8 +13,8 @@ namespace BlogsAPI.Tests
             var response = JsonMapper.Map<ResponseClass<WallRecord2<WallRecord>>>(@"{""response"":{
                 ""wall"":[2,
                     {""id"":15,""to_id"":-100,""from_id"":5,""date"":1330000000,""text"":""hello"",
-                     ""comments"":{""count"":1,""canpost"":1},""likes"":{""count"":4,""userlikes"":0,""canlike"":1},
-                     ""reposts"":{""count"":2,""userreposted"":0},""post_source"":{""type"":""api""}},
+                     ""comments"":{""count"":1,""can_post"":1},""likes"":{""count"":4,""user_likes"":0,""can_like"":1},
+                     ""reposts"":{""count"":2,""user_reposted"":1},""post_source"":{""type"":""api""}},
                     {""id"":16,""to_id"":5,""copy_text"":""copied""}],
                 ""profiles"":[{""uid"":5,""first_name"":""Ivan""}],
                 ""groups"":[{""gid"":100,""name"":""Club"",""is_closed"":0}]}}");
@@ -29,6 +29,7 @@ namespace BlogsAPI.Tests
             Assert.True(records[0].Likes.CanLike);
             Assert.False(records[0].Likes.UserLikes);
             Assert.Equal(2, records[0].Reposts.Count);
+            Assert.True(records[0].Reposts.UserReposted);
             Assert.Equal("api", records[0].PostSource.Type);
             Assert.Equal("http://vk.com/wall-100_15", records[0].Link);
             Assert.Equal("copied", records[1].CopyText);
@@ -66,13 +67,13 @@ namespace BlogsAPI.Tests
         public void MappingRules()
         {
             // an absent key and null keep the defaults
-            var like = JsonMapper.Map<Like>(@"{""canlike"":null}");
+            var like = JsonMapper.Map<Like>(@"{""can_like"":null}");
             Assert.Equal(0, like.Count);
             Assert.False(like.CanLike);
             Assert.Null(JsonMapper.Map<WallRecord>("{}").PostSource);
 
             // bool from 0 and 1 as well as from true and false
-            like = JsonMapper.Map<Like>(@"{""userlikes"":1,""canlike"":true,""canpublish"":0}");
+            like = JsonMapper.Map<Like>(@"{""user_likes"":1,""can_like"":true,""can_publish"":0}");
             Assert.True(like.UserLikes);
             Assert.True(like.CanLike);
             Assert.False(like.CanPublish);

@@ -1,7 +1,7 @@
 namespace VkontakteSharp.Model
 {
 	/// <summary>
-	/// Likes block of a record; the keys are single lowercase words with no underscores.
+	/// Likes block of a record.
 	/// </summary>
 	public class Like
 	{
@@ -14,19 +14,19 @@ namespace VkontakteSharp.Model
 		/// <summary>
 		/// Mapped to bool, unlike the int flags in Group and User.
 		/// </summary>
-		[JsonMapping("userlikes", JsonMapping.MappingType.Primitive)]
+		[JsonMapping("user_likes", JsonMapping.MappingType.Primitive)]
 		public bool UserLikes
 		{
 			get;
 			set;
 		}
-		[JsonMapping("canlike", JsonMapping.MappingType.Primitive)]
+		[JsonMapping("can_like", JsonMapping.MappingType.Primitive)]
 		public bool CanLike
 		{
 			get;
 			set;
 		}
-		[JsonMapping("canpublish", JsonMapping.MappingType.Primitive)]
+		[JsonMapping("can_publish", JsonMapping.MappingType.Primitive)]
 		public bool CanPublish
 		{
 			get;

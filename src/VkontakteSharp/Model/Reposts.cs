@@ -11,7 +11,7 @@ namespace VkontakteSharp.Model
 			get;
 			set;
 		}
-		[JsonMapping("userreposted", JsonMapping.MappingType.Primitive)]
+		[JsonMapping("user_reposted", JsonMapping.MappingType.Primitive)]
 		public bool UserReposted
 		{
 			get;
