@@ -16,7 +16,7 @@ namespace BlogsAPI.Sites
         {
             // Only one optional subdomain label of word characters is allowed, so hyphenated
             // subdomains fail here.
-            return System.Text.RegularExpressions.Regex.IsMatch(sLink, @"^http://(?:\w+\.)?ogorod\.(?:com|ru)", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled | System.Text.RegularExpressions.RegexOptions.Singleline);
+            return Regex.IsMatch(sLink, @"^http://(?:\w+\.)?ogorod\.(?:com|ru)", RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Singleline);
         }
 
         public override string GetBlogLink(string userName)
