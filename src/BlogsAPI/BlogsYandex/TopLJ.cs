@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -49,7 +48,7 @@ namespace BlogsAPI.BlogsYandex
                         var matches = _rNames.Matches(sHtml);
                         if (matches.Count > 0)
                         {
-                            foreach (System.Text.RegularExpressions.Match m in matches)
+                            foreach (Match m in matches)
                             {
                                 // Hyphens in the subdomain become underscores, so "some-user"
                                 // is kept as "some_user".
