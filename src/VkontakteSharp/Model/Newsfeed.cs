@@ -9,7 +9,7 @@ namespace VkontakteSharp.Model
 		{
 			get
 			{
-				return string.Format("http://vk.com/wall{0}_{1}", this.OwnerId, base.Id);
+				return string.Format("http://vk.com/wall{0}_{1}", OwnerId, Id);
 			}
 		}
 		[JsonMapping("owner_id", JsonMapping.MappingType.Primitive)]

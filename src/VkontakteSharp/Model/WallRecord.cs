@@ -9,7 +9,7 @@ namespace VkontakteSharp.Model
 		{
 			get
 			{
-				return string.Format("http://vk.com/wall{0}_{1}", this.ToId, base.Id);
+				return string.Format("http://vk.com/wall{0}_{1}", ToId, Id);
 			}
 		}
 		[JsonMapping("to_id", JsonMapping.MappingType.Primitive)]

@@ -29,7 +29,7 @@ namespace VkontakteSharp.Model
 		{
 			get
 			{
-				return string.Format("http://vk.com/wall{0}_{1}", this.Uid, this.Id);
+				return string.Format("http://vk.com/wall{0}_{1}", Uid, Id);
 			}
 		}
 		/// <summary>
