@@ -92,7 +92,6 @@ namespace BlogsAPI.BlogsYandex
                     }
                     i--;
                     Thread.Sleep(30000);
-                    continue;
                 }
 
             }
