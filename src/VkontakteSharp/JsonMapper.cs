@@ -8,8 +8,6 @@ using Newtonsoft.Json.Linq;
 /// </summary>
 public static class JsonMapper
 {
-	private static readonly DateTime UnixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
 	/// <summary>
 	/// Maps the JSON text onto a new T
 	/// </summary>
@@ -90,7 +88,7 @@ public static class JsonMapper
 	{
 		if (type == typeof(DateTime))
 		{
-			return UnixEpoch.AddSeconds(token.Value<double>());
+			return DateTime.UnixEpoch.AddSeconds(token.Value<double>());
 		}
 		return token.ToObject(type);
 	}
